@@ -20,7 +20,7 @@ public class GoaliePositionLogicTests
 
    [Theory]
    [InlineData(226, true, 1)]
-   [InlineData(463, true, 237)]
+   [InlineData(500, true, 237)]
    [InlineData(400, true, 174)]
    [InlineData(300, false, 74)]
    public void ScanMovesByWallClampOrOffset(double y, bool makeMov, double movDist)
